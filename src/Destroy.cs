@@ -6,10 +6,10 @@ public class Destroy : MonoBehaviour
 {
 	void Start ()
 	{
-		StartCoroutine (faid ());
+		StartCoroutine (Fade ());
 	}
 
-	IEnumerator faid ()
+	IEnumerator Fade ()
 	{
 		// Mesh-mode particles on the mega-win window wait 4 seconds; the parent is checked only in
 		// Mesh mode.
