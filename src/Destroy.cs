@@ -13,7 +13,7 @@ public class Destroy : MonoBehaviour
 	{
 		// Mesh-mode particles on the mega-win window wait 4 seconds; the parent is checked only in
 		// Mesh mode.
-		if (((ParticleSystemRenderer)GetComponent<ParticleSystem> ().GetComponent<Renderer> ()).renderMode == ParticleSystemRenderMode.Mesh && transform.parent.GetComponent<WindowBase> ().GetWindowType () == EGameWindow.wnd_mega_win) {
+		if (GetComponent<ParticleSystemRenderer> ().renderMode == ParticleSystemRenderMode.Mesh && transform.parent.GetComponent<WindowBase> ().GetWindowType () == EGameWindow.wnd_mega_win) {
 			yield return new WaitForSeconds (4f);
 		} else {
 			yield return new WaitForSeconds (2f);

@@ -37,11 +37,7 @@ namespace UnityEngine
 		public Transform parent;
 	}
 
-	public class Renderer : Component
-	{
-	}
-
-	public class ParticleSystemRenderer : Renderer
+	public class ParticleSystemRenderer : Component
 	{
 		public ParticleSystemRenderMode renderMode;
 	}
