@@ -22,8 +22,7 @@ public class Destroy : MonoBehaviour
 		// New particles spawn invisible, so only living ones need fading.
 		GetComponent<ParticleSystem> ().startColor = Color.clear;
 		int numParticlesAlive = GetComponent<ParticleSystem> ().GetParticles (particles);
-		int j;
-		for (j =10; j >= 0; j--) {
+		for (int j = 10; j >= 0; j--) {
 			for (int i = 0; i < numParticlesAlive; i++) {
 				// Alpha compounds each pass: 200 becomes 180, then 144, and reaches 0 at j = 0.
 				particles [i].color = new Color32 (particles [i].color.r, particles [i].color.g, particles [i].color.b, (byte)(particles [i].color.a * 0.1f * j));
